@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// generic instantiations and operator references inside them get compiled.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The cast to bool calls UnityEngine.Object's implicit bool operator. That operator
