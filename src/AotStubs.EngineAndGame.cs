@@ -27,21 +27,21 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_StyleSheet_op_Inequality() {
             // Both values are default (null). Only the static types matter to the ahead-of-time
             // compiler, and no result here is read.
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
             // C# does not accept a bare comparison as a statement, so the result has to be stored.
             // With both sides null it is false.
-            var uv2 = uv0 != uv1;
+            var result = left != right;
             // Naming these exact type arguments makes the closed
             // StaticFunctionInvoker<Object,Object,bool> exist in the build. Platforms without
             // runtime code generation cannot create it on demand later.
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
             // Uses the overload with typed arguments, so that instantiation is compiled for this
             // signature too.
-            uvi0.Invoke(default, uv0, uv1);
+            invoker.Invoke(default, left, right);
             // Also touches the one-argument Invoke overload, so both call paths are kept for these
             // type arguments.
-            uvi0.Invoke(default);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The bool conversion is also declared on UnityEngine.Object, so it serves ThemeStyleSheet
@@ -50,14 +50,14 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
+            var value = default(UnityEngine.Object);
             // The cast goes through the implicit operator, and its result is stored because a cast
             // alone is not a valid statement. For this null input it gives false.
-            var uv1 = (bool)uv0;
+            var result = (bool)value;
             // Two type arguments here, since the conversion takes one input and returns one bool.
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// Unity's == treats a destroyed object as equal to null, so this is not a plain reference
@@ -65,23 +65,23 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
             // Stored for the same statement rule as the cast above. Null == null gives true.
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
             // Always the negation of ==: a destroyed object compared with null gives false.
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The type in the name changes from stub to stub but the body does not. Each stub keeps
@@ -89,29 +89,29 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// Implicit, Equality and Inequality come as a set for each type. A graph can use any of
@@ -119,55 +119,55 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// WheelCollider is not in UIElements, yet it reaches the same operators as the UI types
@@ -175,29 +175,29 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WheelCollider_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WheelCollider_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WheelCollider_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// VideoClip and VideoPlayer both resolve to UnityEngine.Object's operators, so the body
@@ -205,84 +205,84 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoClip_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoClip_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoClip_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// WindZone follows the same three-stub pattern with an identical body.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WindZone_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WindZone_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WindZone_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The name ties the stub to DifficultData, but the code only refers to the operators
@@ -291,90 +291,90 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void DifficultData_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
+            var value = default(UnityEngine.Object);
             // For a destroyed or unassigned reference this gives false. A graph's truth test on
             // such a field therefore takes the false branch rather than throwing.
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void DifficultData_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
             // Null compared with null gives true here, matching the editor result the graph sees.
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void DifficultData_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The SongDataBase stubs mirror the DifficultData ones. Only the name differs.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void SongDataBase_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SongDataBase_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SongDataBase_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The SongData stubs repeat the pattern once more, with all three operators kept.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void SongData_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SongData_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SongData_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The GManager stubs follow the same rule: the name picks the stub, while the body uses
@@ -382,29 +382,29 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void GManager_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void GManager_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void GManager_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// Judge uses the same three stubs, so its truth test, == and != all stay available to
@@ -412,203 +412,203 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void Judge_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Judge_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Judge_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// MusicManager repeats the identical body.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void MusicManager_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MusicManager_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MusicManager_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The Notes stubs keep the three operators the same way as the other game types.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void Notes_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Notes_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Notes_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// NotesManager repeats the three operator stubs with an identical body.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void NotesManager_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void NotesManager_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void NotesManager_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// Right uses the same three stubs with an identical body.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void Right_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Right_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Right_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// NoteSpeedChange follows the same pattern.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void NoteSpeedChange_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void NoteSpeedChange_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void NoteSpeedChange_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// NoteSpeedTest follows the same pattern.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void NoteSpeedTest_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var value = default(UnityEngine.Object);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void NoteSpeedTest_op_Equality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 == uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left == right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         [UnityEngine.Scripting.Preserve]
         public static void NoteSpeedTest_op_Inequality() {
-            var uv0 = default(UnityEngine.Object);
-            var uv1 = default(UnityEngine.Object);
-            var uv2 = uv0 != uv1;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0, uv1);
-            uvi0.Invoke(default);
+            var left = default(UnityEngine.Object);
+            var right = default(UnityEngine.Object);
+            var result = left != right;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, left, right);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// Only the truth-test stub appears for OptopnScene. Its body matches the other Implicit
@@ -616,12 +616,12 @@ namespace Unity.VisualScripting.Generated.Aot {
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void OptopnScene_op_Implicit() {
-            var uv0 = default(UnityEngine.Object);
+            var value = default(UnityEngine.Object);
             // A null or destroyed reference gives false, as in every other Implicit stub.
-            var uv1 = (bool)uv0;
-            var uvi0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
-            uvi0.Invoke(default, uv0);
-            uvi0.Invoke(default);
+            var result = (bool)value;
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(default);
+            invoker.Invoke(default, value);
+            invoker.Invoke(default);
         }
     }
 }
